@@ -549,6 +549,425 @@ namespace Vault7WebServices.VaultSecurityService {
             }
         }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.312")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://AutodeskDM/Services/Security/01/17/2008/")]
+    public class ACL {
+        
+        private ACE[] aCEArrayField;
+        
+        private long idField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("ACEArray")]
+        public ACE[] ACEArray {
+            get {
+                return this.aCEArrayField;
+            }
+            set {
+                this.aCEArrayField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public long Id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.312")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://AutodeskDM/Services/Security/01/17/2008/")]
+    public class ACE {
+        
+        private AccessPermis[] permisArrayField;
+        
+        private long userGrpIdField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("PermisArray")]
+        public AccessPermis[] PermisArray {
+            get {
+                return this.permisArrayField;
+            }
+            set {
+                this.permisArrayField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public long UserGrpId {
+            get {
+                return this.userGrpIdField;
+            }
+            set {
+                this.userGrpIdField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.312")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://AutodeskDM/Services/Security/01/17/2008/")]
+    public class AccessPermis {
+        
+        private long idField;
+        
+        private bool valField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public long Id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public bool Val {
+            get {
+                return this.valField;
+            }
+            set {
+                this.valField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.312")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://AutodeskDM/Services/Security/01/17/2008/")]
+    public enum PrpgType {
+        
+        None,
+        
+        Replace,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.312")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://AutodeskDM/Services/Security/01/17/2008/")]
+    public class SecRestric {
+        
+        private SecRestricCode codeField;
+        
+        private long entIdField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public SecRestricCode Code {
+            get {
+                return this.codeField;
+            }
+            set {
+                this.codeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public long EntId {
+            get {
+                return this.entIdField;
+            }
+            set {
+                this.entIdField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.312")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://AutodeskDM/Services/Security/01/17/2008/")]
+    public enum SecRestricCode {
+        
+        BadEntityId,
+        
+        BadUserGrpId,
+        
+        BadPermisId,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.312")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://AutodeskDM/Services/Security/01/17/2008/")]
+    public class AccessPermisAndGrp {
+        
+        private AccessPermisDef[] defArrayField;
+        
+        private UserGrp[] grpArrayField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("DefArray")]
+        public AccessPermisDef[] DefArray {
+            get {
+                return this.defArrayField;
+            }
+            set {
+                this.defArrayField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("GrpArray")]
+        public UserGrp[] GrpArray {
+            get {
+                return this.grpArrayField;
+            }
+            set {
+                this.grpArrayField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.312")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://AutodeskDM/Services/Security/01/17/2008/")]
+    public class AccessPermisDef {
+        
+        private long idField;
+        
+        private string nameField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public long Id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.312")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://AutodeskDM/Services/Security/01/17/2008/")]
+    public class UserGrp {
+        
+        private long idField;
+        
+        private string nameField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public long Id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.312")]
+    public delegate void SignInCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.312")]
+    public delegate void SignIn2CompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.312")]
+    public delegate void SignOutCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.312")]
+    public delegate void GetACLsByEntityIdsCompletedEventHandler(object sender, GetACLsByEntityIdsCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.312")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetACLsByEntityIdsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetACLsByEntityIdsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public ACL[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ACL[])(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.312")]
+    public delegate void UpdateACLCompletedEventHandler(object sender, UpdateACLCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.312")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class UpdateACLCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal UpdateACLCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public ACL Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ACL)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.312")]
+    public delegate void GetACLUpdateRestrictionsCompletedEventHandler(object sender, GetACLUpdateRestrictionsCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.312")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetACLUpdateRestrictionsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetACLUpdateRestrictionsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public SecRestric[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((SecRestric[])(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.312")]
+    public delegate void GetAllAccessPermissionsAndGroupsCompletedEventHandler(object sender, GetAllAccessPermissionsAndGroupsCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.312")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetAllAccessPermissionsAndGroupsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetAllAccessPermissionsAndGroupsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public AccessPermisAndGrp Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((AccessPermisAndGrp)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.312")]
+    public delegate void AddSystemACLCompletedEventHandler(object sender, AddSystemACLCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.312")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class AddSystemACLCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal AddSystemACLCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public ACL Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ACL)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.312")]
+    public delegate void UpdateACLEntriesCompletedEventHandler(object sender, UpdateACLEntriesCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.312")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class UpdateACLEntriesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal UpdateACLEntriesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public ACL Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ACL)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.312")]
+    public delegate void SetSystemACLsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.312")]
+    public delegate void GetEntACLsByEntityIdsCompletedEventHandler(object sender, GetEntACLsByEntityIdsCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.312")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetEntACLsByEntityIdsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetEntACLsByEntityIdsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public EntsAndACLs Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((EntsAndACLs)(this.results[0]));
+            }
+        }
+    }
 }
 
 #pragma warning restore 1591

@@ -1,5 +1,6 @@
 #!/usr/bin/env bash
-# ./build.sh  builds the library and runs the tests; exits with the tests' status.
+# ./build.sh               builds, starts the stand-in server, runs the tests, stops the stand-in
+# Exits with the tests' status.
 set -euo pipefail
 cd "$(dirname "$0")"
 
@@ -8,4 +9,23 @@ if ! command -v mono >/dev/null; then
   DEBIAN_FRONTEND=noninteractive apt-get install -y --no-install-recommends mono-devel
 fi
 
-dotnet test tests -nologo
+dotnet build stubs/VaultServer -nologo -v q -clp:NoSummary
+
+pids=()
+trap 'kill "${pids[@]}" 2>/dev/null || true' EXIT
+# Starts the stand-in on port $1 (data file $2 if given) and waits until it answers.
+serve() {
+  mono stubs/VaultServer/bin/VaultServer.exe "$@" &
+  pids+=($!)
+  for _ in $(seq 100); do
+    if (exec 3<>"/dev/tcp/localhost/$1") 2>/dev/null; then return 0; fi
+    sleep 0.2
+  done
+  echo "The stand-in server did not start on port $1." >&2
+  exit 1
+}
+
+serve 8080
+status=0
+dotnet test tests -nologo || status=$?
+exit $status

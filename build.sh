@@ -27,5 +27,6 @@ serve() {
 
 serve 8080
 status=0
+serve 8081 tests/NoMaster.xml
 dotnet test tests -nologo || status=$?
 exit $status

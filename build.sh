@@ -1,6 +1,7 @@
 #!/usr/bin/env bash
 # ./build.sh               builds, starts the stand-in server, runs the tests, stops the stand-in
-# Exits with the tests' status.
+# ./build.sh example ARGS  builds, starts the stand-in server, runs the example with ARGS, stops it
+# Exits with the status of the tests or of the example.
 set -euo pipefail
 cd "$(dirname "$0")"
 
@@ -27,6 +28,11 @@ serve() {
 
 serve 8080
 status=0
-serve 8081 tests/NoMaster.xml
-dotnet test tests -nologo || status=$?
+if [ "${1:-}" = example ]; then
+  dotnet build example -nologo -v q -clp:NoSummary
+  mono example/bin/Debug/net48/Example.exe "${@:2}" || status=$?
+else
+  serve 8081 tests/NoMaster.xml
+  dotnet test tests -nologo || status=$?
+fi
 exit $status

@@ -1,5 +1,6 @@
 // Stand-in for the server's KnowledgeVaultService (see Program.cs): the knowledge vault master, its
 // database login, the knowledge vaults and the server's limits, over the shared state in Vault.
+using System;
 using System.Linq;
 using System.Web.Configuration;
 using System.Web.Services;
@@ -125,7 +126,7 @@ namespace VaultServer
             return schemaVersion == Vault.SiteSchemaVersion ? SiteCompat.Compatible : SiteCompat.Incompatible;
         }
 
-        private static StoredVault Find(System.Func<StoredVault, bool> match, string description)
+        private static StoredVault Find(Func<StoredVault, bool> match, string description)
         {
             StoredVault found = Vault.Vaults.FirstOrDefault(match);
             if (found == null)

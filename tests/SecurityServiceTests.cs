@@ -123,6 +123,7 @@ namespace Vault7WebServices.Tests
             Assert.Equal(acl.Id, updated.Id);
             Assert.Equal(3, updated.ACEArray.Single().UserGrpId);
             Assert.Throws<SoapException>(() => security.UpdateACLEntries(4242, Entries(20, 1)));
+            Assert.Throws<SoapException>(() => security.UpdateACLEntries(0, Entries(20, 1)));
         }
 
         [Fact]

@@ -112,7 +112,10 @@ namespace VaultServer
         public ACL UpdateACLEntries(long aclId, ACE[] entries)
         {
             Vault.UserOf(this.Header?.Ticket);
-            AclOf(aclId);
+            if (!Vault.Acls.ContainsKey(aclId))
+            {
+                throw Vault.Fault("No ACL has the id " + aclId + ".");
+            }
             Refuse(Restrictions(entries));
             Vault.Acls[aclId] = entries;
             return AclOf(aclId);

@@ -112,10 +112,7 @@ namespace VaultServer
         public ACL UpdateACLEntries(long aclId, ACE[] entries)
         {
             Vault.UserOf(this.Header?.Ticket);
-            if (!Vault.Acls.ContainsKey(aclId))
-            {
-                throw Vault.Fault("No ACL has the id " + aclId + ".");
-            }
+            EntriesOf(aclId);
             Refuse(Restrictions(entries));
             Vault.Acls[aclId] = entries;
             return AclOf(aclId);
@@ -138,7 +135,8 @@ namespace VaultServer
         public EntsAndACLs GetEntACLsByEntityIds(long[] entityIds)
         {
             Vault.UserOf(this.Header?.Ticket);
-            EntACL[] ents = entityIds.Select(id => new EntACL { EntId = id, ACLId = EntityOf(id).Acl, SysACLId = EntityOf(id).SysAcl }).ToArray();
+            EntACL[] ents = entityIds.Select(id => new { Id = id, Entity = EntityOf(id) })
+                .Select(e => new EntACL { EntId = e.Id, ACLId = e.Entity.Acl, SysACLId = e.Entity.SysAcl }).ToArray();
             return new EntsAndACLs {
                 EntACLArray = ents,
                 ACLArray = ents.SelectMany(e => new[] { e.ACLId, e.SysACLId }).Where(id => id != 0).Distinct().Select(AclOf).ToArray() };
@@ -157,11 +155,17 @@ namespace VaultServer
         // ACL 0 stands for none: no entries.
         private static ACL AclOf(long id)
         {
-            if (id != 0 && !Vault.Acls.ContainsKey(id))
+            return new ACL { Id = id, ACEArray = id == 0 ? null : EntriesOf(id) };
+        }
+
+        private static ACE[] EntriesOf(long aclId)
+        {
+            ACE[] entries;
+            if (!Vault.Acls.TryGetValue(aclId, out entries))
             {
-                throw Vault.Fault("No ACL has the id " + id + ".");
+                throw Vault.Fault("No ACL has the id " + aclId + ".");
             }
-            return new ACL { Id = id, ACEArray = id == 0 ? null : Vault.Acls[id] };
+            return entries;
         }
 
         private static long AddAcl(ACE[] entries)

@@ -138,6 +138,17 @@ namespace VaultServer
             this.context.Response.OutputStream.Write(data, 0, length);
         }
 
+        // A static file's bytes; the base class drops them, and the client waits for the length it was told.
+        public override void SendResponseFromFile(string filename, long offset, long length)
+        {
+            using (FileStream file = File.OpenRead(filename))
+            {
+                byte[] data = new byte[length];
+                file.Seek(offset, SeekOrigin.Begin);
+                this.SendResponseFromMemory(data, file.Read(data, 0, data.Length));
+            }
+        }
+
         public override void FlushResponse(bool finalFlush) { }
 
         public override void EndOfRequest()
